@@ -13,7 +13,7 @@ public class csInterior : MonoBehaviour
     void Start()
     {
       
-            pluginClass = new AndroidJavaClass("com.example.testunity");
+            pluginClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
             pluginInstance = pluginClass.GetStatic<AndroidJavaObject>("currentActivity");
             pluginInstance.Call("RequestMessage");
 
